@@ -35,12 +35,9 @@ namespace fxpricealart
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int index = 0;
-                    int i = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (i = 0; i <= loopTo; i++)
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        WeakReference wr = __ENCList[i];
-                        if (wr.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             __ENCList[index] = __ENCList[i];
                             index += 1;
@@ -49,7 +46,7 @@ namespace fxpricealart
                     __ENCList.RemoveRange(index, __ENCList.Count - index);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
